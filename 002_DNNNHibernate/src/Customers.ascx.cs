@@ -1,6 +1,7 @@
 namespace DNNNHibernate {
 	using System;
 	using System.Web;
+	using System.Web.UI.WebControls;
 	
 	using DotNetNuke;
 	using DotNetNuke.Services.Exceptions;
@@ -9,12 +10,15 @@ namespace DNNNHibernate {
 	using DataTransfer;
 	
 	public partial class Customers : PortalModuleBase {
+		private NHibernateDataProvider provider;
+		protected GridView grdCustomers;
+		protected TextBox txtFirstName, txtLastName;
 		public Customers() {
 			provider = new NHibernateDataProvider();
 		}
 		
 		protected void Page_Load(object sender, EventArgs e) {
-			grdCustomers.DataSource = provider.GetAllCustomers();
+			grdCustomers.DataSource = provider.GetAllCustomerById(0);
 			grdCustomers.DataBind();
 		}
 		
