@@ -14,7 +14,6 @@ public class CustomersTest : DNNNHibernate.Customers {
 		btnSave_Click(null, null);
 		txtLastName.Text = "Two";
 		btnSave_Click(null, null);
-		Page_Load(null, null);
 		Assert.AreEqual(2, grdCustomers.Rows.Cast<GridViewRow>().Count(r => r.Cells[1].Text == name));
 		var provider = new NHibernateDataProvider();
 		var found = provider.GetCustomerByName(name);

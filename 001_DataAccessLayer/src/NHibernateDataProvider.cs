@@ -20,16 +20,15 @@ namespace DataAccessLayer
 
         public Customer GetCustomerById(int CustomerId)
         {
-             ISession NH_Session = GetSession();
-
+             using (ISession NH_Session = GetSession())
              return NH_Session.Get<Customer>(CustomerId);
 
         }
 
         public void AddCustomer(Customer customer)
         {
-            ISession NH_Session = GetSession();
-
+            using (ISession NH_Session = GetSession())
+            {
 
             Customer NH_customer = new Customer();
             NH_customer.FirstName = customer.FirstName;
@@ -38,19 +37,19 @@ namespace DataAccessLayer
             NH_Session.Save(NH_customer);
             NH_Session.Flush();
             NH_Session.Close();
+            }
         }
 
         public IList<Customer> GetAllCustomerById(int CustomerId)
         {
-            ISession NH_Session = GetSession();
-
+            using (ISession NH_Session = GetSession())
             return (IList<Customer>)NH_Session.CreateQuery(" from Customer c where c.CustomerId > :cid")
                 .SetInt32("cid", CustomerId).List<Customer>();
         }
 
         public IList<Customer> GetCustomerByName(string FirstName)
         {
-            ISession NH_Session = GetSession();
+            using (ISession NH_Session = GetSession())
             return (IList<Customer>)NH_Session.CreateCriteria(typeof(Customer))
                 .Add(Restrictions.Eq("FirstName", FirstName)).List<Customer>();
 

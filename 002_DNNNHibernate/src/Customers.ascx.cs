@@ -28,6 +28,7 @@ namespace DNNNHibernate {
 			c.LastName = txtLastName.Text;
 			
 			provider.AddCustomer(c);
+			Page_Load(sender, e);
 		}
 	}
 }
