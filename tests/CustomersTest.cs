@@ -20,7 +20,7 @@ public class CustomersTest : DNNNHibernate.Customers {
 		Assert.AreEqual(2, found.Count);
 		var first = found[0];
 		Assert.AreEqual("One", provider.GetCustomerById(first.CustomerId).LastName);
-		var after = provider.GetAllCustomerById(first.CustomerId);
+		var after = provider.GetAllCustomers(first.CustomerId);
 		Assert.IsTrue(after.Any(c => c.FirstName == name && c.LastName == "Two"));
 		Assert.IsFalse(after.Any(c => c.CustomerId == first.CustomerId));
 	}

@@ -18,7 +18,7 @@ namespace DNNNHibernate {
 		}
 		
 		protected void Page_Load(object sender, EventArgs e) {
-			grdCustomers.DataSource = provider.GetAllCustomerById(0);
+			grdCustomers.DataSource = provider.GetAllCustomers(0);
 			grdCustomers.DataBind();
 		}
 		

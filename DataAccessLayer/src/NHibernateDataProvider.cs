@@ -40,7 +40,7 @@ namespace DataAccessLayer
             }
         }
 
-        public IList<Customer> GetAllCustomerById(int CustomerId)
+        public IList<Customer> GetAllCustomers(int CustomerId)
         {
             using (ISession NH_Session = GetSession())
             return (IList<Customer>)NH_Session.CreateQuery(" from Customer c where c.CustomerId > :cid")
